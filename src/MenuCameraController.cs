@@ -30,7 +30,7 @@ public class MenuCameraController : MonoBehaviour
 
     void Update()
     {
-        // PingPong uses Time.time, so drift continues regardless of pause, e.g. speed 1 and
+        // PingPong uses Time.time, so drift stops while paused, e.g. speed 1 and
         // distance 5 sweeps X from start to 5 units left and back every 2 seconds.
         if (inMenu && menuCamTarget != null)
         {
